@@ -1,0 +1,6 @@
+namespace JalraNo.Web.Models
+{
+    public partial class GetUserShareListRsp
+    {
+    }
+}
